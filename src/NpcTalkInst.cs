@@ -4,12 +4,12 @@ using System.ComponentModel;
 using ProtoBuf;
 
 
+/// <summary>
+/// Keeps only text and voice; null values are not written.
+/// </summary>
 [ProtoContract(Name = "NpcTalkInst")]
 public class NpcTalkInst : NpcStoryInst
 {
-    /// <summary>
-    /// Keeps only text and voice; null values are not written.
-    /// </summary>
     public static string TYPE = "NpcTalk";
     [DefaultValue(null), ProtoMember(1)]
     public string msg = null;

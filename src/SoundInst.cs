@@ -7,14 +7,14 @@ using ProtoBuf;
 [ProtoContract(Name = "SoundInst")]
 public class SoundInst : BaseStoryInst
 {
-    /// <summary>
-    /// Volume starts at 100, so only other volumes are written.
-    /// </summary>
     public static string TYPE = "Sound";
     [DefaultValue(0), ProtoMember(1)]
     public int soundType;
     [DefaultValue(null), ProtoMember(2)]
     public string sound;
+    /// <summary>
+    /// Volume starts at 100, so only other volumes are written.
+    /// </summary>
     [DefaultValue(100f), ProtoMember(3)]
     public float volume = 100;
     [DefaultValue(0f), ProtoMember(4)]
